@@ -5,7 +5,7 @@ using MahApps.Metro.Controls;
 namespace MainWindow
 {
     /// <summary>
-    /// Interaction logic for UserControl1.xaml
+    /// Interaction logic for BaseWindow.xaml
     /// </summary>
     public partial class BaseWindow : MetroWindow
     {
